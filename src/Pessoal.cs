@@ -1,0 +1,35 @@
+using System;
+
+class Pessoal
+{
+
+    static void Main()
+    {
+        string opcao = "0";
+        while (opcao!= "4")
+        {
+            Console.WriteLine("OPÇÕES \n [1] CRIAR CONTA"
+            + "[2] CONSULTAR SALDO"
+            + "[3] ADCIONAR SALDO"
+            + "[4] SAIR");
+            opcao = Console.ReadLine();
+            if (opcao == "1")
+            {
+                Console.WriteLine("Digite seu nome");
+                string nome = Console.ReadLine();
+                Console.WriteLine("digite sua idade");
+                int idade = Convert.ToInt32(Console.ReadLine());
+                Pessoa p = new Pessoa(nome, idade);
+                p.ImprimePessoa();
+            }
+            else if (opcao == "2")
+            {
+                continue;
+            }
+            else
+            {
+                Console.WriteLine("OPCAO INVALIDA , TENTE NOVAMENTE");
+            }
+        }
+    }
+}
