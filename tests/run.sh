@@ -1,0 +1,19 @@
+#!/usr/bin/env bash
+# Builds the program once, then types answers into it and checks what it prints.
+cd "$(dirname "$0")/.." || exit 1
+dotnet build src -nologo -v q || exit 1
+passed=0 failed=0
+check() # name, typed lines, text it must print, text it must not print
+{
+    out=$(printf "$2" | timeout 20 dotnet src/bin/Debug/net10.0/Program.dll)
+    if [ $? = 0 ] && [[ $out == *"$3"* && ( -z $4 || $out != *"$4"* ) ]]
+    then
+        passed=$((passed + 1))
+    else
+        failed=$((failed + 1)); echo "FAIL: $1"
+    fi
+}
+check "criar conta" '1\nAna\n30\n4\n' $'NOME :Ana \nIDADE :30\nSALDO :0'
+check "opcao invalida" '9\n4\n' 'OPCAO INVALIDA'
+echo "$passed passed, $failed failed"
+[ $failed = 0 ]
