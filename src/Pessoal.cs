@@ -26,7 +26,7 @@ class Pessoal
             {
                 continue;
             }
-            else
+            else if (opcao != "4")
             {
                 Console.WriteLine("OPCAO INVALIDA , TENTE NOVAMENTE");
             }

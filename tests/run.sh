@@ -15,5 +15,6 @@ check() # name, typed lines, text it must print, text it must not print
 }
 check "criar conta" '1\nAna\n30\n4\n' $'NOME :Ana \nIDADE :30\nSALDO :0'
 check "opcao invalida" '9\n4\n' 'OPCAO INVALIDA'
+check "sair" '4\n' 'SAIR' 'OPCAO INVALIDA'
 echo "$passed passed, $failed failed"
 [ $failed = 0 ]
