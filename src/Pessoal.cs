@@ -6,6 +6,7 @@ class Pessoal
     static void Main()
     {
         string opcao = "0";
+        Pessoa p = null;
         while (opcao!= "4")
         {
             Console.WriteLine("OPÇÕES \n [1] CRIAR CONTA"
@@ -19,12 +20,17 @@ class Pessoal
                 string nome = Console.ReadLine();
                 Console.WriteLine("digite sua idade");
                 int idade = Convert.ToInt32(Console.ReadLine());
-                Pessoa p = new Pessoa(nome, idade);
+                p = new Pessoa(nome, idade);
                 p.ImprimePessoa();
             }
             else if (opcao == "2")
             {
-                continue;
+                Console.WriteLine("SALDO :{0}", p.getSaldo());
+            }
+            else if (opcao == "3")
+            {
+                Console.WriteLine("digite o valor");
+                p.AdcionaSaldo(Convert.ToInt32(Console.ReadLine()));
             }
             else if (opcao != "4")
             {

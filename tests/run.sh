@@ -15,6 +15,7 @@ check() # name, typed lines, text it must print, text it must not print
 }
 check "criar conta" '1\nAna\n30\n4\n' $'NOME :Ana \nIDADE :30\nSALDO :0'
 check "opcao invalida" '9\n4\n' 'OPCAO INVALIDA'
+check "adcionar e consultar saldo" '1\nAna\n30\n3\n50\n3\n25\n2\n4\n' 'SALDO :75'
 check "sair" '4\n' 'SAIR' 'OPCAO INVALIDA'
 echo "$passed passed, $failed failed"
 [ $failed = 0 ]
